@@ -3,6 +3,31 @@ namespace DMX_TOOLS
     public partial class Main : System.Windows.Forms.Form
     {
         /// <summary>
+        /// Layout numbers of the designer: the first row and the row spacing of a group of controls.
+        /// </summary>
+        private const int PositionGroupeY = 10;
+        private const int EspaceGroupeY = 35;
+
+        private System.ComponentModel.IContainer components = null;
+
+        public Main()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// Designer-generated layout; Suspend/BeginInit calls must pair with the Resume/EndInit
         /// calls at the end.
         /// </summary>
@@ -1963,5 +1988,156 @@ namespace DMX_TOOLS
             tabTools.ResumeLayout(false);
             ResumeLayout(false);
         }
+
+        internal System.Windows.Forms.OpenFileDialog open_out;
+        internal System.Windows.Forms.SaveFileDialog SaveFilePatch;
+        internal System.Windows.Forms.OpenFileDialog OpenFilePatch;
+        internal System.Windows.Forms.SaveFileDialog SaveFileDMX;
+        internal System.Windows.Forms.OpenFileDialog OpenFileDMX;
+        internal System.Windows.Forms.ContextMenuStrip contextTimeLine;
+        internal System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        internal System.Windows.Forms.ToolStripMenuItem setFrameInToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem setFrameOutToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        internal System.Windows.Forms.ToolStripMenuItem add1SToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem add10sToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem add1mToolStripMenuItem;
+        internal System.Windows.Forms.OpenFileDialog OpenModeTXT;
+        internal System.Windows.Forms.SaveFileDialog SaveModeTXT;
+        internal System.Windows.Forms.TabPage Device_Manager;
+        internal System.Windows.Forms.TabControl TabSetting;
+        internal System.Windows.Forms.TextBox Device_Name;
+        internal System.Windows.Forms.TextBox Serial_Licence;
+        internal System.Windows.Forms.TextBox Result_Licence;
+        internal System.Windows.Forms.TextBox Licence_Text;
+        internal System.Windows.Forms.Button Licence;
+        internal System.Windows.Forms.Button Device_Apply;
+        internal System.Windows.Forms.Button Device_Connect;
+        internal System.Windows.Forms.TabPage Player_Pad_tab;
+        internal System.Windows.Forms.CheckBox UseBestFreq;
+        internal System.Windows.Forms.CheckBox DMXHF_ON;
+        internal System.Windows.Forms.Label label22;
+        internal System.Windows.Forms.TextBox PageNAME;
+        internal System.Windows.Forms.TextBox ProgNAME;
+        internal System.Windows.Forms.CheckBox PlayOnStartUP;
+        internal System.Windows.Forms.CheckBox BlackOutPad;
+        internal System.Windows.Forms.Label label21;
+        internal System.Windows.Forms.Label label20;
+        internal System.Windows.Forms.NumericUpDown SoloGROUP;
+        internal System.Windows.Forms.Button PastePAD;
+        internal System.Windows.Forms.Button CopyPAD;
+        internal System.Windows.Forms.Label label19;
+        internal System.Windows.Forms.PictureBox pictureBox4;
+        internal System.Windows.Forms.PictureBox pictureBox5;
+        internal System.Windows.Forms.PictureBox pictureBox6;
+        internal System.Windows.Forms.HScrollBar BackBLUE;
+        internal System.Windows.Forms.HScrollBar BackGREEN;
+        internal System.Windows.Forms.HScrollBar BackRED;
+        internal System.Windows.Forms.Label label18;
+        internal System.Windows.Forms.PictureBox pictureBox3;
+        internal System.Windows.Forms.PictureBox pictureBox2;
+        internal System.Windows.Forms.PictureBox pictureBox1;
+        internal System.Windows.Forms.HScrollBar ActiveBLUE;
+        internal System.Windows.Forms.HScrollBar ActiveGREEN;
+        internal System.Windows.Forms.HScrollBar ActiveRED;
+        internal System.Windows.Forms.CheckBox Mode_FLASH;
+        internal System.Windows.Forms.CheckBox Loop;
+        internal System.Windows.Forms.Label label17;
+        internal System.Windows.Forms.NumericUpDown FadeOUT;
+        internal System.Windows.Forms.Label label16;
+        internal System.Windows.Forms.NumericUpDown FadeIN;
+        internal System.Windows.Forms.Label label15;
+        internal System.Windows.Forms.NumericUpDown ShowPage;
+        internal System.Windows.Forms.CheckBox ShowActif;
+        internal System.Windows.Forms.Label label14;
+        internal System.Windows.Forms.NumericUpDown FrequenceHF;
+        internal System.Windows.Forms.Label label13;
+        internal System.Windows.Forms.NumericUpDown MaxPage;
+        internal System.Windows.Forms.Label label12;
+        internal System.Windows.Forms.NumericUpDown UniversHF;
+        internal System.Windows.Forms.Button Save_MODE;
+        internal System.Windows.Forms.Button Open_MODE;
+        internal System.Windows.Forms.GroupBox groupPAD;
+        internal System.Windows.Forms.Button BPad1;
+        internal System.Windows.Forms.Button BPad8;
+        internal System.Windows.Forms.Button BPad2;
+        internal System.Windows.Forms.Button BPad7;
+        internal System.Windows.Forms.Button BPad3;
+        internal System.Windows.Forms.Button BPad6;
+        internal System.Windows.Forms.Button BPad4;
+        internal System.Windows.Forms.Button BPad5;
+        internal System.Windows.Forms.TabPage tabDMX;
+        internal System.Windows.Forms.Button FadeIT;
+        internal System.Windows.Forms.Label LaBeLDMX;
+        internal System.Windows.Forms.NumericUpDown ValeurDMX;
+        internal System.Windows.Forms.PictureBox TimeLine_Time;
+        internal System.Windows.Forms.Button Cut_IT;
+        internal System.Windows.Forms.Button LoopIt;
+        internal System.Windows.Forms.Label label11;
+        internal System.Windows.Forms.TrackBar trackZoom;
+        internal System.Windows.Forms.Label InfoDMX;
+        internal System.Windows.Forms.Label labelDMX_OUT;
+        internal System.Windows.Forms.Label labelDMX_IN;
+        internal System.Windows.Forms.TrackBar trackDMX_IN;
+        internal System.Windows.Forms.TrackBar trackDMX_OUT;
+        internal System.Windows.Forms.PictureBox TimeLine;
+        internal System.Windows.Forms.HScrollBar ScroolH;
+        internal System.Windows.Forms.VScrollBar ScroolV;
+        internal System.Windows.Forms.CheckBox check_Save_Compressed;
+        internal System.Windows.Forms.Label DMX_Frame;
+        internal System.Windows.Forms.Button Save_DMX;
+        internal System.Windows.Forms.Button Open_DMX;
+        internal System.Windows.Forms.TabPage tabPage6;
+        internal System.Windows.Forms.TabControl Tab_Out;
+        internal System.Windows.Forms.TabPage OutFile;
+        internal System.Windows.Forms.CheckBox checkGrid;
+        internal System.Windows.Forms.Label labelSizeY;
+        internal System.Windows.Forms.Label labelSizeX;
+        internal System.Windows.Forms.Label labelFrameOut;
+        internal System.Windows.Forms.NumericUpDown SizeY;
+        internal System.Windows.Forms.Label LabeFrameIn;
+        internal System.Windows.Forms.NumericUpDown SizeX;
+        internal System.Windows.Forms.Button Open;
+        internal System.Windows.Forms.TrackBar FrameIN;
+        internal System.Windows.Forms.TrackBar FrameOUT;
+        internal System.Windows.Forms.TabPage Tab_Patch;
+        internal System.Windows.Forms.Button PatchIT;
+        internal System.Windows.Forms.GroupBox groupBox1;
+        internal System.Windows.Forms.Label NBLeds;
+        internal System.Windows.Forms.PictureBox ButMode4;
+        internal System.Windows.Forms.PictureBox ButMode3;
+        internal System.Windows.Forms.PictureBox ButMode2;
+        internal System.Windows.Forms.PictureBox ButMode1;
+        internal System.Windows.Forms.Label label8;
+        internal System.Windows.Forms.ComboBox LEDs;
+        internal System.Windows.Forms.Label label7;
+        internal System.Windows.Forms.Label label6;
+        internal System.Windows.Forms.NumericUpDown StartDMX;
+        internal System.Windows.Forms.NumericUpDown StartUnivs;
+        internal System.Windows.Forms.Label label4;
+        internal System.Windows.Forms.Label label5;
+        internal System.Windows.Forms.NumericUpDown StopY;
+        internal System.Windows.Forms.NumericUpDown StopX;
+        internal System.Windows.Forms.Label label3;
+        internal System.Windows.Forms.Label label2;
+        internal System.Windows.Forms.Label label1;
+        internal System.Windows.Forms.NumericUpDown StartY;
+        internal System.Windows.Forms.NumericUpDown StartX;
+        internal System.Windows.Forms.Button Reset_Patch;
+        internal System.Windows.Forms.Button Save_Patch;
+        internal System.Windows.Forms.Button Open_Patch;
+        internal System.Windows.Forms.TabPage tab_DMX;
+        internal System.Windows.Forms.ProgressBar FrameBar;
+        internal System.Windows.Forms.CheckBox checkPrevue;
+        internal System.Windows.Forms.Button SaveDMX;
+        internal System.Windows.Forms.Label label10;
+        internal System.Windows.Forms.NumericUpDown SelectFPS;
+        internal System.Windows.Forms.CheckBox checkFullFrame;
+        internal System.Windows.Forms.CheckBox checkCompressed;
+        internal System.Windows.Forms.Label label9;
+        internal System.Windows.Forms.NumericUpDown SelectMaxUnivers;
+        internal System.Windows.Forms.PictureBox Picture;
+        internal System.Windows.Forms.TabControl tabTools;
+        internal System.Windows.Forms.Timer timer1;
     }
 }
