@@ -13,6 +13,7 @@ namespace DMX_TOOLS
         public Main()
         {
             InitializeComponent();
+            SelectMode(PatchMode);
         }
 
         /// <summary>

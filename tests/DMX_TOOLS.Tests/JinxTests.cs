@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Windows.Forms;
 using Xunit;
 
 namespace DMX_TOOLS.Tests
@@ -31,8 +33,13 @@ namespace DMX_TOOLS.Tests
         {
             using (Main main = Ui.Show())
             {
+                Assert.Equal(BorderStyle.Fixed3D, main.ButMode1.BorderStyle);
+                // Frame In at the end of a longer recording stays inside the shorter one.
+                main.OpenJinx(Recording(8, 4, 10));
+                main.FrameIN.Value = 9;
                 main.OpenJinx(Recording(4, 2, 3));
 
+                Assert.Equal(2, main.FrameIN.Value);
                 Assert.Equal(4, main.SizeX.Value);
                 Assert.Equal(2, main.SizeY.Value);
                 Assert.Equal(2, main.FrameIN.Maximum);
@@ -98,6 +105,18 @@ namespace DMX_TOOLS.Tests
                 main.OpenPatch(patch);
                 string again = Ui.TempFile();
                 main.SaveJinxDMX(again);
+                Assert.Equal(File.ReadAllBytes(show), File.ReadAllBytes(again));
+
+                // Frame In after Frame Out gives the same frames; a file that is not a patch keeps the patch.
+                main.FrameIN.Value = 2;
+                main.FrameOUT.Value = 0;
+                Assert.True(Ui.Message(() => main.OpenPatch(Ui.TempFile(Encoding.UTF8.GetBytes("universe;channel;x;y;leds\n")))));
+                main.SaveJinxDMX(again);
+                Assert.Equal(File.ReadAllBytes(show), File.ReadAllBytes(again));
+
+                // A patch wider than the recording is refused.
+                main.OpenJinx(Recording(2, 2, 3));
+                Assert.True(Ui.Message(() => main.SaveJinxDMX(again)));
                 Assert.Equal(File.ReadAllBytes(show), File.ReadAllBytes(again));
             }
         }
