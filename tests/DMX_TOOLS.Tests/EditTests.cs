@@ -75,6 +75,10 @@ namespace DMX_TOOLS.Tests
                 Assert.Equal(new byte[] { 0, 10, 40, 90, 160 }, compressed.Select(s => s.DMX[0, 0]));
                 Assert.Equal(104, compressed[4].DMX[1, 4]);
                 Assert.Equal(5 * (5 + 2 * (1 + 1 + 512)) + 5, new FileInfo(full).Length);
+
+                // A file that is not a show is refused and the show is kept.
+                Assert.True(Ui.Message(() => main.OpenDMXFile(Ui.TempFile(System.Text.Encoding.UTF8.GetBytes("not a show")))));
+                Assert.Equal("DMX Frame: 5", main.DMX_Frame.Text);
             }
         }
 
