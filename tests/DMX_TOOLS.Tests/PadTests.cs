@@ -29,9 +29,9 @@ namespace DMX_TOOLS.Tests
                 main.UniversHF.Value = 5;
                 main.FrequenceHF.Value = 7;
                 main.DMXHF_ON.Checked = false;
-                main.PageNAME.Text = "Intro";
+                main.PageNAME.Text = "Intro; part 1";
                 main.BPad3.PerformClick();
-                main.ProgNAME.Text = "Rain";
+                main.ProgNAME.Text = "Rain; slow";
                 main.FadeIN.Value = 500;
                 main.Loop.Checked = false;
                 Scroll(main, main.ActiveRED, 200);
@@ -52,14 +52,14 @@ namespace DMX_TOOLS.Tests
             }
             using (Main main = Shown())
             {
-                main.OpenMode(mode);
+                Assert.False(Ui.Message(() => main.OpenMode(mode)));
 
                 Assert.Equal(5, main.UniversHF.Value);
                 Assert.Equal(7, main.FrequenceHF.Value);
                 Assert.False(main.DMXHF_ON.Checked);
-                Assert.Equal("Intro", main.PageNAME.Text);
+                Assert.Equal("Intro; part 1", main.PageNAME.Text);
                 main.BPad3.PerformClick();
-                Assert.Equal("Rain", main.ProgNAME.Text);
+                Assert.Equal("Rain; slow", main.ProgNAME.Text);
                 Assert.Equal(500, main.FadeIN.Value);
                 Assert.False(main.Loop.Checked);
                 Assert.Equal(200, main.ActiveRED.Value);
