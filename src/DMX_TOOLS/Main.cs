@@ -2,12 +2,6 @@ namespace DMX_TOOLS
 {
     public partial class Main : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Layout numbers of the designer: the first row and the row spacing of a group of controls.
-        /// </summary>
-        private const int PositionGroupeY = 10;
-        private const int EspaceGroupeY = 35;
-
         private System.ComponentModel.IContainer components = null;
 
         public Main()
@@ -339,7 +333,7 @@ namespace DMX_TOOLS
             // 
             // Serial_Licence
             // 
-            Serial_Licence.Anchor = (System.Windows.Forms.AnchorStyles)PositionGroupeY;
+            Serial_Licence.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             Serial_Licence.Location = new System.Drawing.Point(555, 535);
             Serial_Licence.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             Serial_Licence.Name = "Serial_Licence";
@@ -350,7 +344,7 @@ namespace DMX_TOOLS
             // 
             // Result_Licence
             // 
-            Result_Licence.Anchor = (System.Windows.Forms.AnchorStyles)PositionGroupeY;
+            Result_Licence.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             Result_Licence.Location = new System.Drawing.Point(368, 565);
             Result_Licence.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             Result_Licence.Name = "Result_Licence";
@@ -360,7 +354,7 @@ namespace DMX_TOOLS
             // 
             // Licence_Text
             // 
-            Licence_Text.Anchor = (System.Windows.Forms.AnchorStyles)PositionGroupeY;
+            Licence_Text.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             Licence_Text.Location = new System.Drawing.Point(555, 565);
             Licence_Text.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             Licence_Text.Name = "Licence_Text";
@@ -372,7 +366,7 @@ namespace DMX_TOOLS
             // 
             // Licence
             // 
-            Licence.Anchor = (System.Windows.Forms.AnchorStyles)PositionGroupeY;
+            Licence.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             Licence.Location = new System.Drawing.Point(802, 576);
             Licence.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             Licence.Name = "Licence";
@@ -653,7 +647,7 @@ namespace DMX_TOOLS
             BackGREEN.Maximum = 255;
             BackGREEN.Name = "BackGREEN";
             BackGREEN.Size = new System.Drawing.Size(131, 18);
-            BackGREEN.TabIndex = EspaceGroupeY;
+            BackGREEN.TabIndex = 35;
             BackGREEN.Scroll += BackGREEN_Scroll;
             // 
             // BackRED
@@ -913,7 +907,7 @@ namespace DMX_TOOLS
             Save_MODE.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             Save_MODE.Name = "Save_MODE";
             Save_MODE.Size = new System.Drawing.Size(122, 27);
-            Save_MODE.TabIndex = PositionGroupeY;
+            Save_MODE.TabIndex = 10;
             Save_MODE.Text = "Save MODE.TXT";
             Save_MODE.UseVisualStyleBackColor = true;
             Save_MODE.Click += Save_MODE_Click;
@@ -1103,7 +1097,7 @@ namespace DMX_TOOLS
             LaBeLDMX.Location = new System.Drawing.Point(12, 384);
             LaBeLDMX.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             LaBeLDMX.Name = "LaBeLDMX";
-            LaBeLDMX.Size = new System.Drawing.Size(EspaceGroupeY, 15);
+            LaBeLDMX.Size = new System.Drawing.Size(35, 15);
             LaBeLDMX.TabIndex = 21;
             LaBeLDMX.Text = "Value";
             // 
@@ -1215,7 +1209,7 @@ namespace DMX_TOOLS
             trackDMX_IN.Maximum = 0;
             trackDMX_IN.Name = "trackDMX_IN";
             trackDMX_IN.Size = new System.Drawing.Size(140, 45);
-            trackDMX_IN.TabIndex = PositionGroupeY;
+            trackDMX_IN.TabIndex = 10;
             trackDMX_IN.Scroll += trackDMX_IN_Scroll;
             // 
             // trackDMX_OUT
@@ -1363,7 +1357,7 @@ namespace DMX_TOOLS
             checkGrid.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             checkGrid.Name = "checkGrid";
             checkGrid.Size = new System.Drawing.Size(48, 19);
-            checkGrid.TabIndex = PositionGroupeY;
+            checkGrid.TabIndex = 10;
             checkGrid.Text = "Grid";
             checkGrid.UseVisualStyleBackColor = true;
             // 
@@ -1635,7 +1629,7 @@ namespace DMX_TOOLS
             StartDMX.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             StartDMX.Name = "StartDMX";
             StartDMX.Size = new System.Drawing.Size(58, 23);
-            StartDMX.TabIndex = PositionGroupeY;
+            StartDMX.TabIndex = 10;
             StartDMX.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // StartUnivs
@@ -1797,7 +1791,7 @@ namespace DMX_TOOLS
             // 
             // FrameBar
             // 
-            FrameBar.Location = new System.Drawing.Point(PositionGroupeY, 315);
+            FrameBar.Location = new System.Drawing.Point(10, 315);
             FrameBar.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             FrameBar.Name = "FrameBar";
             FrameBar.Size = new System.Drawing.Size(153, 27);
@@ -1806,7 +1800,7 @@ namespace DMX_TOOLS
             // checkPrevue
             // 
             checkPrevue.AutoSize = true;
-            checkPrevue.Location = new System.Drawing.Point(PositionGroupeY, 265);
+            checkPrevue.Location = new System.Drawing.Point(10, 265);
             checkPrevue.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             checkPrevue.Name = "checkPrevue";
             checkPrevue.Size = new System.Drawing.Size(62, 19);
