@@ -30,11 +30,10 @@ public class DMX
         bool Start = true;
         int pos = 0;
         ushort Address = 0;
-        ushort Chanel = 0;
+        ushort Univers = 0;
         List<Byte[]> in_dmx = new List<Byte[]>();
         Step newStep = new Step();
 
-        DMXs.Clear();
         while (pos < buf.Length)
         {
             if (buf[pos] == 0xc0)
@@ -54,13 +53,13 @@ public class DMX
                     DMXs.Add(newStep);
                 }
                 Start = false;
-                newStep.Timecode = (UInt32)((buf[pos + 1]) + (buf[pos + 2] << 8) + (buf[pos + 3] << 16) + (buf[pos + 4] << 24));
+                newStep.Timecode = (UInt32)(buf[pos + 1] + (buf[pos + 2] << 8) + (buf[pos + 3] << 16) + (buf[pos + 4] << 24));
 
-                while (Chanel >= in_dmx.Count)
+                while (Univers >= in_dmx.Count)
                     in_dmx.Add(new Byte[513]);
 
                 Address = 0;
-                Chanel = 0;
+                Univers = 0;
 
 
                 // Timecodes 0xFFFFFF00 and 0xFFFFFFFF end the stream; the step that begins with
@@ -77,31 +76,31 @@ public class DMX
             else if (buf[pos] == 0x88) // полный пакет дмх
             {
                 pos++;
-                while (Chanel >= in_dmx.Count)
+                while (Univers >= in_dmx.Count)
                     in_dmx.Add(new Byte[513]);
 
                 for (int i = 0; i < 512; i++)
                 {
-                    in_dmx[Chanel][i] = buf[pos + i];
+                    in_dmx[Univers][i] = buf[pos + i];
                 }
                 pos += 512;
             }
-            else if ((buf[pos] & 0XE0) == 0XA0) // chanel short
+            else if ((buf[pos] & 0XE0) == 0XA0) // univers short
             {
                 // Keeps bits 5-7 of the current universe and replaces only the low five, so a
                 // short code selects universes 0-31 when the upper bits are zero.
-                Chanel = (ushort)((Chanel & 0xE0) + (buf[pos] & 0X1F));
-                while (Chanel >= in_dmx.Count)
+                Univers = (ushort)((Univers & 0xE0) + (buf[pos] & 0X1F));
+                while (Univers >= in_dmx.Count)
                     in_dmx.Add(new Byte[513]);
                 pos++;
             }
-            else if ((buf[pos] & 0XF8) == 0XE0) // chanel long
+            else if ((buf[pos] & 0XF8) == 0XE0) // univers long
             {
                 // Long form carries 11 bits: three from the marker and eight from the following
                 // byte. Example: E1 02 selects universe 258.
-                Chanel = (ushort)(((buf[pos] & 0X07) << 8) + buf[pos + 1]);
+                Univers = (ushort)(((buf[pos] & 0X07) << 8) + buf[pos + 1]);
                 pos += 2;
-                while (Chanel >= in_dmx.Count)
+                while (Univers >= in_dmx.Count)
                     in_dmx.Add(new Byte[513]);
             }
 
@@ -111,7 +110,7 @@ public class DMX
                 // come from the last 0x90 marker. Example: 0x91 then 0x05 gives address 133.
                 Address = (ushort)((Address & 0x180) | (buf[pos] & 0b01111111));
 
-                in_dmx[Chanel][Address] = buf[pos + 1];
+                in_dmx[Univers][Address] = buf[pos + 1];
 
                 pos += 2;
             }
@@ -124,7 +123,7 @@ public class DMX
     {
         List<Byte> Packet = new List<Byte>();
         List<Byte> Substr = new List<Byte>();
-        bool FullChainel = false;
+        bool FullUnivers = false;
 
         Packet.Add(0xC0);
         Packet.Add((byte)(Timecode & 0x000000ff));
@@ -150,8 +149,8 @@ public class DMX
             // written step needs no previous frame.
             if (Compress && !startdmx)
             {
-                FullChainel = false;
-                int addr_dmx = 0;
+                FullUnivers = false;
+                int compact_size = 0;
                 Substr.Clear();
                 // 0x380 never matches the high bits of the first changed address below 128, so
                 // that address still gets a 0x90 marker.
@@ -162,27 +161,26 @@ public class DMX
                     {
                         if (((Address ^ old_addres) & 0x380) != 0)
                         {
-                            Byte setAddress = 0;
                             old_addres = Address;
-                            setAddress = (byte)((Address & 0x380) >> 7);
+                            Byte setAddress = (byte)((Address & 0x380) >> 7);
 
                             Substr.Add((byte)(0x90 + setAddress)); // address
-                            addr_dmx++;
+                            compact_size++;
                         }
                         Substr.Add((byte)(Address & 0x7f));
-                        Substr.Add((BufIn[i, Address]));
-                        addr_dmx += 2;
+                        Substr.Add(BufIn[i, Address]);
+                        compact_size += 2;
                         // Once the compact form exceeds 512 bytes it is dropped and the full
                         // 513-byte frame (0x88 plus 512 values) is written instead.
-                        if (addr_dmx > 512)
+                        if (compact_size > 512)
                         {
-                            FullChainel = true;
+                            FullUnivers = true;
                             break;
                         }
                     }
                 }
 
-                if (!FullChainel)
+                if (!FullUnivers)
                 {
                     for (int n = 0; n < Substr.Count; n++)
                     {
@@ -192,7 +190,7 @@ public class DMX
             }
 
 
-            if ((!Compress || startdmx) | FullChainel)
+            if ((!Compress || startdmx) | FullUnivers)
             {
                 Packet.Add(0x88);
                 for (int j = 0; j < 512; j++)
