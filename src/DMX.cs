@@ -150,7 +150,6 @@ public class DMX
             if (Compress && !startdmx)
             {
                 FullUnivers = false;
-                int compact_size = 0;
                 Substr.Clear();
                 // 0x380 never matches the high bits of the first changed address below 128, so
                 // that address still gets a 0x90 marker.
@@ -165,14 +164,12 @@ public class DMX
                             Byte setAddress = (byte)((Address & 0x380) >> 7);
 
                             Substr.Add((byte)(0x90 + setAddress)); // address
-                            compact_size++;
                         }
                         Substr.Add((byte)(Address & 0x7f));
                         Substr.Add(BufIn[i, Address]);
-                        compact_size += 2;
                         // Once the compact form exceeds 512 bytes it is dropped and the full
                         // 513-byte frame (0x88 plus 512 values) is written instead.
-                        if (compact_size > 512)
+                        if (Substr.Count > 512)
                         {
                             FullUnivers = true;
                             break;
